@@ -1,9 +1,5 @@
 using BepInEx;
-using HarmonyLib;
-using OtherLoader;
-
-using System.IO;
-using System.Reflection;
+using BepInEx.Logging;
 
 namespace BRAMETIA.Genesis_Arms_Gen12;
 [BepInPlugin(MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION)]
@@ -13,19 +9,14 @@ public partial class Genesis_Arms_Gen12Plugin : BaseUnityPlugin
     /// <summary>
     /// Resolved from this assembly's location, so the asset bundle must sit beside the plugin DLL.
     /// </summary>
-    private static readonly string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+    private static readonly string BasePath;
 
-    void Awake()
-    {
-        // Assigned before LoadAssets so the static log handle exists if loading reports anything.
-        Logger = base.Logger;
-        LoadAssets();
-    }
-    private void LoadAssets()
-    {
-        // Harmony patches must be applied before OtherLoader registers the bundle, so any patched
-        // game code already behaves differently when the assets load.
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BRAMETIA.Genesis_Arms_Gen12");
-        OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BRAMETIA.Genesis_Arms_Gen12", "", "", "dracarys_gen12", "");
-    }
+    internal new static ManualLogSource Logger;
+}
+
+public static class MyPluginInfo
+{
+    public const string PLUGIN_GUID = "BRAMETIA.Genesis_Arms_Gen12";
+    public const string PLUGIN_NAME = "Genesis_Arms_Gen12";
+    public const string PLUGIN_VERSION = "1.0.0";
 }

@@ -16,6 +16,7 @@ namespace BRAMETIA.Genesis_Arms_Gen12
 
         private void Awake()
         {
+            // Assigned before LoadAssets so the static log handle exists if loading reports anything.
             Logger = base.Logger;
             LoadAssets();
         }
