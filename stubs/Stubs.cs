@@ -59,7 +59,7 @@ namespace OtherLoader
     {
         public static List<string> Queued = new List<string>();
 
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
             foreach (var name in (loadFirst + "," + loadAny + "," + loadLast).Split(','))
                 if (File.Exists(Path.Combine(folderPath, name)))
